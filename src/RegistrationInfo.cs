@@ -33,10 +33,10 @@ namespace Plugin.SEM.ImageProcessing
 
         public override string ToString()
         {
-            var pt = $"Method: {Strategy}, Type: {PreprocessingType}, Confidence: {Confidence}, Error[px]: {Error}";
+            var details = $"Method: {Strategy}, Type: {PreprocessingType}, Confidence: {Confidence}, Error[px]: {Error}";
             // Only the pixel shift is printed, to three decimals; the meter shift and Message are
             // left out.
-            return $"Registration {(Successfull ? "OK" : "FAILED")}, {pt}, Shift[px]: {ShiftInPixels.X:0.000}, {ShiftInPixels.Y:0.000}";
+            return $"Registration {(Successfull ? "OK" : "FAILED")}, {details}, Shift[px]: {ShiftInPixels.X:0.000}, {ShiftInPixels.Y:0.000}";
         }
     }
 }
